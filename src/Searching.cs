@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public partial class Searching : MonoBehaviour
+{
+    void Update()
+    {
+        // Update runs only while this screen is active, and resetting lastAdShow allows at most
+        // one ad per 30 seconds.
+        if ((Time.time - lastAdShow) > 30)
+        {
+            AppodealInitialize.Show();
+            lastAdShow = Time.time;
+        }
+    }
+}
