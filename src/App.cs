@@ -2,6 +2,10 @@ using UnityEngine;
 
 public partial class App : MonoBehaviour
 {
+    public GameObject Menu;
+    public GameObject Searching;
+    int count;
+
     public App()
     {
         // Starting at 9 makes the first tap raise count to 10, so an ad is shown on the first tap

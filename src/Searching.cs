@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class Searching : MonoBehaviour
 {
+    float lastAdShow;
+
     void Update()
     {
         // Update runs only while this screen is active, and resetting lastAdShow allows at most
